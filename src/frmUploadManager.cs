@@ -124,9 +124,10 @@ namespace Uploadmanager
             this.bw.RunWorkerCompleted += new RunWorkerCompletedEventHandler(BGWorker_RunWorkerCompleted);
 
             setXMLLocation();
+            // populateList signs in to clear removed uploads, so the session cookie must be kept first
+            this.ValbeFen.CookieContainer = new System.Net.CookieContainer();
             setupListView();
 
-            this.ValbeFen.CookieContainer = new System.Net.CookieContainer();
             startUploadingCycle();
         }
         #endregion

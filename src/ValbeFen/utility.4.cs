@@ -197,13 +197,13 @@ namespace Uploadmanager.ValbeFen {
         }
         
         private void OnUnQuarantineObjOperationCompleted(object arg) {
-            // With no subscriber on bp the result is dropped, including any Error from the call.
-            if ((this.bp != null)) {
+            // With no subscriber on UnQuarantineObjCompleted the result is dropped, including any Error from the call.
+            if ((this.UnQuarantineObjCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The Results, Error, Cancelled and UserState values are handed on unchanged. When
                 // Error is set or the call was cancelled, reading the result from the event args
                 // throws, so handlers should check Error and Cancelled first.
-                this.bp(this, new UnQuarantineObjCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UnQuarantineObjCompleted(this, new UnQuarantineObjCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -287,5 +287,967 @@ namespace Uploadmanager.ValbeFen {
         
         /// <remarks/>
         public event schedulerCreateAppointmentCompletedEventHandler schedulerCreateAppointmentCompleted;
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://secondopinion.net/AndroidAuth", RequestNamespace="http://secondopinion.net/", ResponseNamespace="http://secondopinion.net/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public AndroidAuthClassResponse AndroidAuth(string username, string password) {
+            object[] results = this.Invoke("AndroidAuth", new object[] {
+                        username,
+                        password});
+            return ((AndroidAuthClassResponse)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://secondopinion.net/uploadRemoved", RequestNamespace="http://secondopinion.net/", ResponseNamespace="http://secondopinion.net/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void uploadRemoved(string checksum) {
+            this.Invoke("uploadRemoved", new object[] {
+                        checksum});
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://secondopinion.net/addDICOM", RequestNamespace="http://secondopinion.net/", ResponseNamespace="http://secondopinion.net/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void addDICOM(string url, string name, int userID, string type, int id, string date) {
+            this.Invoke("addDICOM", new object[] {
+                        url,
+                        name,
+                        userID,
+                        type,
+                        id,
+                        date});
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://secondopinion.net/uploadCompleteNew", RequestNamespace="http://secondopinion.net/", ResponseNamespace="http://secondopinion.net/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool uploadCompleteNew(string checksum, int uid, string filename, int mode) {
+            object[] results = this.Invoke("uploadCompleteNew", new object[] {
+                        checksum,
+                        uid,
+                        filename,
+                        mode});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://secondopinion.net/GetUpload", RequestNamespace="http://secondopinion.net/", ResponseNamespace="http://secondopinion.net/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public UploadManagerInfo GetUpload(string filename, string checksum, string type, int id, string tags, string notes, string description, int uid) {
+            object[] results = this.Invoke("GetUpload", new object[] {
+                        filename,
+                        checksum,
+                        type,
+                        id,
+                        tags,
+                        notes,
+                        description,
+                        uid});
+            return ((UploadManagerInfo)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://secondopinion.net/UploadCompleteNew2", RequestNamespace="http://secondopinion.net/", ResponseNamespace="http://secondopinion.net/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool UploadCompleteNew2(string filename, string checksum, string type, int id, int uid, int mode) {
+            object[] results = this.Invoke("UploadCompleteNew2", new object[] {
+                        filename,
+                        checksum,
+                        type,
+                        id,
+                        uid,
+                        mode});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://secondopinion.net/getUploadPath", RequestNamespace="http://secondopinion.net/", ResponseNamespace="http://secondopinion.net/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string getUploadPath(string filename, string checksum, string type, int id, string tags, string notes, string description, int uid) {
+            object[] results = this.Invoke("getUploadPath", new object[] {
+                        filename,
+                        checksum,
+                        type,
+                        id,
+                        tags,
+                        notes,
+                        description,
+                        uid});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://secondopinion.net/UploadFile2", RequestNamespace="http://secondopinion.net/", ResponseNamespace="http://secondopinion.net/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public long UploadFile2([System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] b, long offset, string uploadPath) {
+            object[] results = this.Invoke("UploadFile2", new object[] {
+                        b,
+                        offset,
+                        uploadPath});
+            return ((long)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://secondopinion.net/UploadFile", RequestNamespace="http://secondopinion.net/", ResponseNamespace="http://secondopinion.net/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void UploadFile([System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] b, long offset, string url) {
+            this.Invoke("UploadFile", new object[] {
+                        b,
+                        offset,
+                        url});
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://secondopinion.net/AddVitals", RequestNamespace="http://secondopinion.net/", ResponseNamespace="http://secondopinion.net/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool AddVitals(AddVitalsRequest request) {
+            object[] results = this.Invoke("AddVitals", new object[] {
+                        request});
+            return ((bool)(results[0]));
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
+        
+        private schedulerAddAvailabilityCompletedEventHandler cf;
+        
+        private schedulerCUAvailabalSitesCompletedEventHandler cg;
+        
+        private schedulerCUAsSpecialistCompletedEventHandler ch;
+        
+        private schedulerCUAvailabalReferralSpecialistsCompletedEventHandler ci;
+        
+        private schedulerCUAvailabalSpecialistsCompletedEventHandler cj;
+        
+        private schedulerSpecialistsAvailCompletedEventHandler ck;
+        
+        private schedulerSUAvailabilityCompletedEventHandler cl;
+        
+        private schedulerGetEventByIDCompletedEventHandler cm;
+        
+        private schedulerSUsAvailabilityCompletedEventHandler cn;
+        
+        private schedulerCUAvailabilityCompletedEventHandler co;
+        
+        private GetCategoryCompletedEventHandler cp;
+        
+        private removeCategoriesCompletedEventHandler cq;
+        
+        private saveCategoriesCompletedEventHandler cr;
+        
+        private PHAHeightWeightSubmitCompletedEventHandler cs;
+        
+        private PHAPregnancyTestSubmitCompletedEventHandler ct;
+        
+        private PHAReviewedSubmitCompletedEventHandler cu;
+        
+        private getDOMReferralImagesCompletedEventHandler cv;
+        
+        private UserIsAuthenticatedCompletedEventHandler cw;
+        
+        private uploadRemovedCompletedEventHandler cx;
+        
+        private addDICOMCompletedEventHandler cy;
+        
+        private uploadCompleteCompletedEventHandler cz;
+        
+        private uploadCompleteNewCompletedEventHandler da;
+        
+        private GetUploadCompletedEventHandler db;
+        
+        private UploadCompleteNew2CompletedEventHandler dc;
+        
+        private getUploadPathCompletedEventHandler dd;
+        
+        private UploadFile2CompletedEventHandler de;
+        
+        private UploadFileCompletedEventHandler df;
+        
+        private updatePatientCompletedEventHandler dg;
+        
+        private XSLTransformCompletedEventHandler dh;
+        
+        private createOEMRReferralCompletedEventHandler dj;
+        
+        private accountRecoveryCompletedEventHandler dk;
+        
+        private matchPatientCompletedEventHandler dl;
+        
+        private loginUserCompletedEventHandler dm;
+        
+        private setTokenCompletedEventHandler dn;
+        
+        private getTokenOwnerCompletedEventHandler dp;
+        
+        private AddVitalsCompletedEventHandler dq;
+        
+        private getPatientVitalsCompletedEventHandler dr;
+        
+        private signalRforToggleConsultationCompleteExposedCompletedEventHandler ds;
+        
+        private cornerStoneAuditCompletedEventHandler du;
+        
+        private sendNotificationsCompletedEventHandler dv;
+        
+        private UnassignCUFromReferralCompletedEventHandler dw;
+        
+        private UnassignPublicFromReferralCompletedEventHandler dx;
+        
+        private UnMarkReferralReadyCompletedEventHandler dy;
+        
+        private ToggleReferralReadyCompletedEventHandler dz;
+        
+        private ForceReferralCompleteCompletedEventHandler ea;
+        
+        private ToggleReferralCompleteCompletedEventHandler eb;
+        
+        private ToggleConsultationCompleteCompletedEventHandler ec;
+        
+        private ToggleShareActiveCompletedEventHandler ed;
+        
+        private testingCompletedEventHandler ee;
+        
+        private DeleteShareCompletedEventHandler ef;
+        
+        private DeleteMyShareCompletedEventHandler eg;
+        
+        private deleteObjCompletedEventHandler eh;
+        
+        private resetSessionCompletedEventHandler ei;
+        
+        private isVitalDeviceInUseCompletedEventHandler ej;
+        
+        private GetLanguagesCompletedEventHandler ek;
+        
+        private GetReligionsCompletedEventHandler el;
+        
+        private GetSpecialitiesCompletedEventHandler em;
+        
+        private SyncPatientsDownCompletedEventHandler en;
+        
+        private updateSOMobileAppCompletedEventHandler eo;
+        
+        private AndroidAuthCompletedEventHandler ep;
+        
+        private setAuthCompletedEventHandler eq;
+        
+        private GetPatientTreeCompletedEventHandler er;
+        
+        private GetSpecialtyTreeCompletedEventHandler es;
+        
+        private GetSpecialistTreeCompletedEventHandler et;
+        
+        private GetUsersTreeByCurrentUserCompletedEventHandler eu;
+        
+        private GetUsersTreeCompletedEventHandler ev;
+        
+        private GetAllCommunityFilesCompletedEventHandler ew;
+        
+        private GetAllCompletedEventHandler ex;
+        
+        private GetSitesCompletedEventHandler ey;
+        
+        private ClaimShareCompletedEventHandler ez;
+        
+        private CreateShareCompletedEventHandler fa;
+        
+        private GetAssignedReferralCountCompletedEventHandler fb;
+        
+        private GetObjectContentsCompletedEventHandler fc;
+        
+        private TogglePublicPrivateCompletedEventHandler fd;
+        
+        private getReviewBarCompletedEventHandler fe;
+        
+        private GetCurrentUserCompletedEventHandler ff;
+        
+        private getUserIDbyUsernameCompletedEventHandler fg;
+        
+        private getSitesCountInfoCompletedEventHandler fh;
+        
+        private GetNewDocumentTypesWOmissionsCompletedEventHandler fi;
+        
+        private GetObjectInfoCompletedEventHandler fj;
+        
+        private SearchForPatientCompletedEventHandler fk;
+        
+        private GetReviewSessionSettingsCompletedEventHandler fl;
+        
+        private SetReviewSessionSettingsCompletedEventHandler fm;
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3062.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://secondopinion.net/")]
+    public partial class AndroidAuthClassResponse {
+        
+        private bool authenticatedField;
+        
+        /// <remarks/>
+        public bool Authenticated {
+            get {
+                return this.authenticatedField;
+            }
+            set {
+                this.authenticatedField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3062.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://secondopinion.net/")]
+    public partial class UploadManagerInfo {
+        
+        private long offsetField;
+        
+        private string uploadPathField;
+        
+        /// <remarks/>
+        public long Offset {
+            get {
+                return this.offsetField;
+            }
+            set {
+                this.offsetField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string UploadPath {
+            get {
+                return this.uploadPathField;
+            }
+            set {
+                this.uploadPathField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3062.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://secondopinion.net/")]
+    public partial class deleteObjSubmitRequest {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3062.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://secondopinion.net/")]
+    public partial class AddVitalsRequest {
+        
+        private int patientIDField;
+        
+        private int nIBPSYSField;
+        
+        private int nIBPDIAField;
+        
+        private string nIBPUnitsField;
+        
+        private int pULSField;
+        
+        private string pULSUnitsField;
+        
+        private int sPO2Field;
+        
+        private string sPO2UnitsField;
+        
+        private int pPField;
+        
+        private string pPUnitsField;
+        
+        private int hRField;
+        
+        private string hRUnitsField;
+        
+        private double weightLBSField;
+        
+        private double weightKGSField;
+        
+        private double temperatureCField;
+        
+        private System.Collections.Generic.List<System.Xml.Linq.XElement> glucoseField;
+        
+        /// <remarks/>
+        public int patientID {
+            get {
+                return this.patientIDField;
+            }
+            set {
+                this.patientIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int NIBPSYS {
+            get {
+                return this.nIBPSYSField;
+            }
+            set {
+                this.nIBPSYSField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int NIBPDIA {
+            get {
+                return this.nIBPDIAField;
+            }
+            set {
+                this.nIBPDIAField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string NIBPUnits {
+            get {
+                return this.nIBPUnitsField;
+            }
+            set {
+                this.nIBPUnitsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int PULS {
+            get {
+                return this.pULSField;
+            }
+            set {
+                this.pULSField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string PULSUnits {
+            get {
+                return this.pULSUnitsField;
+            }
+            set {
+                this.pULSUnitsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int SPO2 {
+            get {
+                return this.sPO2Field;
+            }
+            set {
+                this.sPO2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string SPO2Units {
+            get {
+                return this.sPO2UnitsField;
+            }
+            set {
+                this.sPO2UnitsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int PP {
+            get {
+                return this.pPField;
+            }
+            set {
+                this.pPField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string PPUnits {
+            get {
+                return this.pPUnitsField;
+            }
+            set {
+                this.pPUnitsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int HR {
+            get {
+                return this.hRField;
+            }
+            set {
+                this.hRField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string HRUnits {
+            get {
+                return this.hRUnitsField;
+            }
+            set {
+                this.hRUnitsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public double WeightLBS {
+            get {
+                return this.weightLBSField;
+            }
+            set {
+                this.weightLBSField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public double WeightKGS {
+            get {
+                return this.weightKGSField;
+            }
+            set {
+                this.weightKGSField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public double TemperatureC {
+            get {
+                return this.temperatureCField;
+            }
+            set {
+                this.temperatureCField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.Collections.Generic.List<System.Xml.Linq.XElement> Glucose {
+            get {
+                return this.glucoseField;
+            }
+            set {
+                this.glucoseField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void UnQuarantineObjCompletedEventHandler(object sender, UnQuarantineObjCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class UnQuarantineObjCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal UnQuarantineObjCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void moveObjCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void copyObjCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void registerDashGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void updateConnectionMetaDataCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void registerFormGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void unregisterFormGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void SaveAssignedDoctorChangesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void CreateAndSendZoomForPatVisitCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void schedulerSpecialistPatientAccessCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void schedulerPatientReferralsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void schedulerDeleteAppointmentCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void schedulerDeleteAvailabilityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void schedulerCreateAppointmentCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void schedulerAddAvailabilityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void schedulerCUAvailabalSitesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void schedulerCUAsSpecialistCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void schedulerCUAvailabalReferralSpecialistsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void schedulerCUAvailabalSpecialistsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void schedulerSpecialistsAvailCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void schedulerSUAvailabilityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void schedulerGetEventByIDCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void schedulerSUsAvailabilityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void schedulerCUAvailabilityCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void GetCategoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void removeCategoriesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void saveCategoriesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void PHAHeightWeightSubmitCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void PHAPregnancyTestSubmitCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void PHAReviewedSubmitCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void getDOMReferralImagesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void UserIsAuthenticatedCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void uploadRemovedCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void addDICOMCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void uploadCompleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void uploadCompleteNewCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void GetUploadCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void UploadCompleteNew2CompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void getUploadPathCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void UploadFile2CompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void UploadFileCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void updatePatientCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void XSLTransformCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void createOEMRReferralCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void accountRecoveryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void matchPatientCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void loginUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void setTokenCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void getTokenOwnerCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void AddVitalsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void getPatientVitalsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void signalRforToggleConsultationCompleteExposedCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void cornerStoneAuditCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void sendNotificationsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void UnassignCUFromReferralCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void UnassignPublicFromReferralCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void UnMarkReferralReadyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void ToggleReferralReadyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void ForceReferralCompleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void ToggleReferralCompleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void ToggleConsultationCompleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void ToggleShareActiveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void testingCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void DeleteShareCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void DeleteMyShareCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void deleteObjCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void resetSessionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void isVitalDeviceInUseCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void GetLanguagesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void GetReligionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void GetSpecialitiesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void SyncPatientsDownCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void updateSOMobileAppCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void AndroidAuthCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void setAuthCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void GetPatientTreeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void GetSpecialtyTreeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void GetSpecialistTreeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void GetUsersTreeByCurrentUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void GetUsersTreeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void GetAllCommunityFilesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void GetAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void GetSitesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void ClaimShareCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void CreateShareCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void GetAssignedReferralCountCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void GetObjectContentsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void TogglePublicPrivateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void getReviewBarCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void GetCurrentUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void getUserIDbyUsernameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void getSitesCountInfoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void GetNewDocumentTypesWOmissionsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void GetObjectInfoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void SearchForPatientCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void GetReviewSessionSettingsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void SetReviewSessionSettingsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 }
