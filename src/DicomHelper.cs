@@ -13,21 +13,14 @@ namespace Uploadmanager
             public string StudyDtTm { get; set; }
         }
 
-        // read the few tags the upload needs; empty strings when the file can't be read
+        // read the few tags the upload needs
         public static dicomInfo GetDicomInfo(string file)
         {
-            dicomInfo info = new dicomInfo { PatientID = "", StudyUID = "", StudyDtTm = "" };
-            try
-            {
-                DicomDataset ds = DicomFile.Open(file).Dataset;
-                info.PatientID = ds.Get<string>(DicomTag.PatientID, "").Trim();
-                info.StudyUID = ds.Get<string>(DicomTag.StudyInstanceUID, "").Trim();
-                info.StudyDtTm = FormatDateTime(ds.Get<string>(DicomTag.StudyDate, "").Trim(), ds.Get<string>(DicomTag.StudyTime, "").Trim());
-            }
-            catch (Exception)
-            {
-                // unreadable file: the caller treats empty values as an error
-            }
+            DicomDataset ds = DicomFile.Open(file).Dataset;
+            dicomInfo info = new dicomInfo();
+            info.PatientID = ds.Get<string>(DicomTag.PatientID, "").Trim();
+            info.StudyUID = ds.Get<string>(DicomTag.StudyInstanceUID, "").Trim();
+            info.StudyDtTm = FormatDateTime(ds.Get<string>(DicomTag.StudyDate, "").Trim(), ds.Get<string>(DicomTag.StudyTime, "").Trim());
             return info;
         }
 

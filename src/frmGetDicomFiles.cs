@@ -1,7 +1,7 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Uploadmanager
@@ -60,9 +60,8 @@ namespace Uploadmanager
                 MessageBox.Show(this, "Please select an existing folder.", this.Text);
                 return;
             }
-            List<string> files = new List<string>();
-            AddDicomFiles(folder, files);
-            this.item.FileList = files;
+            // every file under the folder and its subfolders that has "DICM" at byte 128
+            this.item.FileList = Directory.GetFiles(folder, "*", SearchOption.AllDirectories).Where(IsDicomFile).OrderBy(f => f, StringComparer.Ordinal).ToList();
             // hide rather than close: the caller keeps this form for the next item
             this.Hide();
             if (this.DicomFileListChanged != null)
@@ -71,64 +70,12 @@ namespace Uploadmanager
             }
         }
 
-        // every file under folder (and its subfolders) that has "DICM" at byte 128
-        private static void AddDicomFiles(string folder, List<string> files)
-        {
-            try
-            {
-                string[] names = Directory.GetFiles(folder);
-                Array.Sort(names, StringComparer.Ordinal);
-                foreach (string name in names)
-                {
-                    if (IsDicomFile(name))
-                    {
-                        files.Add(name);
-                    }
-                }
-                string[] dirs = Directory.GetDirectories(folder);
-                Array.Sort(dirs, StringComparer.Ordinal);
-                foreach (string dir in dirs)
-                {
-                    // skip links so a loop can't recurse forever
-                    if ((File.GetAttributes(dir) & FileAttributes.ReparsePoint) == 0)
-                    {
-                        AddDicomFiles(dir, files);
-                    }
-                }
-            }
-            catch (UnauthorizedAccessException)
-            {
-                // unreadable folder: skip it
-            }
-            catch (IOException)
-            {
-                // vanished folder: skip it
-            }
-        }
-
         private static bool IsDicomFile(string name)
         {
-            try
+            byte[] head = new byte[132];
+            using (FileStream fs = File.OpenRead(name))
             {
-                using (FileStream fs = new FileStream(name, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-                {
-                    byte[] head = new byte[132];
-                    int read = 0;
-                    int n;
-                    while (read < head.Length && (n = fs.Read(head, read, head.Length - read)) > 0)
-                    {
-                        read += n;
-                    }
-                    return read == 132 && head[128] == 'D' && head[129] == 'I' && head[130] == 'C' && head[131] == 'M';
-                }
-            }
-            catch (UnauthorizedAccessException)
-            {
-                return false;
-            }
-            catch (IOException)
-            {
-                return false;
+                return fs.Read(head, 0, head.Length) == head.Length && System.Text.Encoding.ASCII.GetString(head, 128, 4) == "DICM";
             }
         }
 

@@ -163,23 +163,34 @@ namespace Uploadmanager.Tests
         }
     }
 
-    // A stand-in server from stubs/, on a free port of this machine.
+    // A stand-in server on a free port of this machine; {port} in args is replaced by it.
     public class Server : IDisposable
     {
         public readonly int Port;
         private Process process;
 
-        public Server(string python, string script, string args)
+        public Server(string program, string args)
         {
             TcpListener l = new TcpListener(IPAddress.Loopback, 0);
             l.Start();
             this.Port = ((IPEndPoint)l.LocalEndpoint).Port;
             l.Stop();
-            ProcessStartInfo info = new ProcessStartInfo(python, Path.Combine(Ui.Root, "stubs", script) + " --port " + this.Port + " " + args);
+            ProcessStartInfo info = new ProcessStartInfo(program, args.Replace("{stubs}", Path.Combine(Ui.Root, "stubs")).Replace("{port}", this.Port.ToString()));
             info.UseShellExecute = false;
             info.RedirectStandardOutput = true;
             this.process = Process.Start(info);
-            while (!this.process.StandardOutput.ReadLine().StartsWith("listening")) { }
+            Ui.WaitFor(() =>
+            {
+                try
+                {
+                    new TcpClient("127.0.0.1", this.Port).Close();
+                    return true;
+                }
+                catch (SocketException)
+                {
+                    return false;
+                }
+            }, 30);
         }
 
         public void Dispose()

@@ -17,7 +17,7 @@ namespace Uploadmanager.Tests
 
         public SonetTests()
         {
-            this.service = new Server("python3", "service/utility_service.py", "--data " + this.data + " --user user --password pw");
+            this.service = new Server("python3", "{stubs}/service/utility_service.py --port {port} --data " + this.data + " --user user --password pw");
         }
 
         private string Address { get { return "http://127.0.0.1:" + this.service.Port; } }
