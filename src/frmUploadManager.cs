@@ -372,7 +372,11 @@ namespace Uploadmanager
             lstUploads.Items.Add(lItem);
             lstUploads.Groups["Pending"].Items.Add(lItem);
 
-            pendingUploads.uploadData.Add(item);
+            // the worker may be saving the list at the same time
+            lock (pendingUploads.uploadData)
+            {
+                pendingUploads.uploadData.Add(item);
+            }
             this.saveUploads(pendingUploads);
 
             this.startUploadingCycle();
@@ -431,8 +435,12 @@ namespace Uploadmanager
 
         private void saveUploads(Uploads data)
         {
-            string json = JsonConvert.SerializeObject(data);
-            File.WriteAllText(this.JSONLocation, json);
+            // the window and the worker both save, one at a time
+            lock (data.uploadData)
+            {
+                string json = JsonConvert.SerializeObject(data);
+                File.WriteAllText(this.JSONLocation, json);
+            }
         }
         private Uploads getUploads()
         {
@@ -502,9 +510,10 @@ namespace Uploadmanager
                     ValbeFen.AndroidAuthClassResponse response = this.ValbeFen.AndroidAuth(this.Username, this.Password);
                     if (response.Authenticated)
                     {
-                        this.ValbeFen.uploadRemoved(calulateChecksum(uploads.uploadData[i].Location + uploads.uploadData[i].Filename));
+                        // the checksum needs the file; a removed upload whose file is gone is only dropped
                         if (File.Exists(uploads.uploadData[i].Location + uploads.uploadData[i].Filename))
                         {
+                            this.ValbeFen.uploadRemoved(calulateChecksum(uploads.uploadData[i].Location + uploads.uploadData[i].Filename));
                             File.Delete(uploads.uploadData[i].Location + uploads.uploadData[i].Filename);
                         }
                     }
@@ -765,8 +774,9 @@ namespace Uploadmanager
                     // directly hook into the image metadata.
                     DicomHelper.dicomInfo dcmInfo = DicomHelper.GetDicomInfo(req.File.File.Name);
 
-                    // check if we need to contiunue this connection.
-                    if (!string.IsNullOrEmpty(dcmInfo.PatientID) &&
+                    // check if we need to contiunue this connection; a store the PACS refused is not counted.
+                    if (result.Status.State != DicomState.Failure &&
+                        !string.IsNullOrEmpty(dcmInfo.PatientID) &&
                         !string.IsNullOrEmpty(dcmInfo.StudyUID))
                     {
                         // start SOAP uploading - authenticating again because we might have new items.
@@ -832,7 +842,7 @@ namespace Uploadmanager
                         this.changeItemsGroup(pendingUploadIndex, "Complete");
                         this.saveUploads(pendingUploads);
                     }
-                    else
+                    else if (!this.lstUploadsItemContainsError(pendingUploadIndex))
                     {
                         this.changeStatus("Stopped", pendingUploadIndex);
                         this.saveUploads(pendingUploads);
@@ -1126,10 +1136,10 @@ namespace Uploadmanager
                     }
                     else
                     {
-                        // FTP call complete operations          
+                        // FTP call complete operations; a failed listing or rename is shown once and ends in an error
                         string res = "";
                         string Uri = "ftp://" + u.FTPAddress + ":" + u.FTPPort + u.FTPHome + u.Filename + ".tmp";
-                        while (string.IsNullOrEmpty(res))
+                        if (string.IsNullOrEmpty(res))
                         {
                             request = null;
                             request = (FtpWebRequest)WebRequest.Create(Uri);
@@ -1138,8 +1148,7 @@ namespace Uploadmanager
                             request.Method = "NLST";
                             res = this.getFTPResults(request);
                         }
-                        res = "";
-                        while (string.IsNullOrEmpty(res))
+                        if (!string.IsNullOrEmpty(res))
                         {
                             request = null;
                             request = (FtpWebRequest)WebRequest.Create(Uri);
@@ -1149,15 +1158,23 @@ namespace Uploadmanager
                             request.RenameTo = u.FTPHome + "UploadComplete/" + u.Filename;
                             res = this.getFTPResults(request);
                         }
+                        if (string.IsNullOrEmpty(res))
+                        {
+                            this.changeStatus("Error", pendingUploadIndex);
+                        }
                     }
 
-                    this.changeStatus("Complete", pendingUploadIndex);
+                    // a failed rename keeps its error
+                    if (!this.lstUploadsItemContainsError(pendingUploadIndex))
+                    {
+                        this.changeStatus("Complete", pendingUploadIndex);
+                    }
                     if (File.Exists(fullPath))
                     {
                         File.Delete(fullPath);
                     }
                 }
-                else
+                else if (!this.lstUploadsItemContainsError(pendingUploadIndex))
                 {
                     this.changeStatus("Stopped", pendingUploadIndex);
                 }
@@ -1199,7 +1216,7 @@ namespace Uploadmanager
                 string nibpUnits = "";
                 string[] nibp = (from t in xmlDoc.Descendants("NIBP")
                                  select t.Value.Split('/')).FirstOrDefault();
-                if (nibp != null && nibp.Count() > 0)
+                if (nibp != null && nibp.Count() > 1)
                 {
                     Int32.TryParse(nibp[0], out sysNIBP);
                     Int32.TryParse(nibp[1], out diaNIBP);
@@ -1349,19 +1366,26 @@ namespace Uploadmanager
                             this.saveUploads(pendingUploads);
                             this.changeStatus("Complete", pendingUploadIndex);
                         }
+                        else
+                        {
+                            // vitals the server did not take are marked, so the cycle does not restart them
+                            this.changeStatus("Error", pendingUploadIndex);
+                        }
                     }
                     else // upload file like it's a normal file
                     {
                         int bufferSize = 1048576;
                         byte[] b = new byte[bufferSize];
 
-                        FileStream fs = new FileStream(fullPath, FileMode.Open, FileAccess.Read);
-                        long fileSize = fs.Length;
                         // calulate checksum for all upload types
                         string checksum = calulateChecksum(fullPath);
 
                         // get from server what we need to start.
                         ValbeFen.UploadManagerInfo u = this.ValbeFen.GetUpload(filename, checksum, type, id, tags, notes, description, uid);
+
+                        // opened after the calls above, so their failure leaves no stream open
+                        FileStream fs = new FileStream(fullPath, FileMode.Open, FileAccess.Read);
+                        long fileSize = fs.Length;
 
                         try
                         {
@@ -1427,7 +1451,7 @@ namespace Uploadmanager
                                     File.Delete(fullPath);
                                 }
                             }
-                            else
+                            else if (!this.lstUploadsItemContainsError(pendingUploadIndex))
                             {
                                 this.changeStatus("Stopped", pendingUploadIndex);
                             }
@@ -1441,6 +1465,11 @@ namespace Uploadmanager
                     this.changeStatus("Error: File does not exist", pendingUploadIndex);
                     this.continueUploadCycle = false;
                 }
+            }
+            else
+            {
+                // a refused login is marked, so the cycle does not restart the upload at once
+                this.changeStatus("Error: Login failed", pendingUploadIndex);
             }
         }
 

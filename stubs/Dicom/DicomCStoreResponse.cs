@@ -3,17 +3,12 @@ namespace Dicom.Network
 {
     public class DicomCStoreResponse
     {
+        // storescu's text, e.g. "Success", "Warning: ...", "Refused: OutOfResources"
         public DicomCStoreResponse(string status)
         {
-            this.Status = status;
+            this.Status = new DicomStatus(status);
         }
 
-        // storescu's text, e.g. "Success", "Warning: ...", "Refused: ..."
-        public string Status { get; private set; }
-
-        public bool Success
-        {
-            get { return this.Status == "Success" || this.Status.StartsWith("Warning"); }
-        }
+        public DicomStatus Status { get; private set; }
     }
 }

@@ -38,11 +38,16 @@ namespace Uploadmanager.Tests
             });
         }
 
-        private void Upload(string protocol)
+        private void Serve(string protocol)
         {
             string args = "--port {port} --root " + this.root + " --user upload --password secret";
             this.server = protocol == "FTP" ? new Server("/usr/bin/python3", "{stubs}/ftp_server.py " + args)
                 : new Server("/usr/bin/python3", "{stubs}/sftp_server.py " + args + " --authorized-key " + this.key + ".pub");
+        }
+
+        private void Upload(string protocol)
+        {
+            this.Serve(protocol);
             byte[] bytes = this.MakeFile("scan.bin");
             using (App app = new App(App.Ini("http://127.0.0.1:1")).Start())
             {
@@ -79,6 +84,31 @@ namespace Uploadmanager.Tests
         }
 
         [Fact]
+        public void FailedRenameIsShownOnceAsAnError()
+        {
+            foreach (string protocol in new[] { "FTP", "SFTP" })
+            {
+                // the server has no UploadComplete folder to move the upload into
+                this.Serve(protocol);
+                Directory.Delete(Path.Combine(this.root, "UploadComplete"));
+                this.MakeFile("scan.bin");
+                using (App app = new App(App.Ini("http://127.0.0.1:1")).Start())
+                {
+                    app.Send(this.Request("scan.bin", protocol));
+                    if (protocol == "FTP")
+                    {
+                        app.CloseMessageBox();
+                    }
+                    app.AssertErrorKept(0);
+                }
+                Assert.True(File.Exists(Path.Combine(this.root, "scan.bin.tmp")));
+                File.Delete(Path.Combine(this.root, "scan.bin.tmp"));
+                this.server.Dispose();
+            }
+            this.server = null;
+        }
+
+        [Fact]
         public void StoppedFtpUploadResumesFromItsSavedOffset()
         {
             this.server = new Server("/usr/bin/python3", "{stubs}/ftp_server.py --port {port} --root " + this.root + " --user upload --password secret");
@@ -102,7 +132,10 @@ namespace Uploadmanager.Tests
 
         public void Dispose()
         {
-            this.server.Dispose();
+            if (this.server != null)
+            {
+                this.server.Dispose();
+            }
             Directory.Delete(this.root, true);
             Directory.Delete(this.files, true);
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -149,6 +150,26 @@ namespace Uploadmanager.Tests
         public void WaitForStatus(int i, string status, int seconds = 60)
         {
             Ui.WaitFor(() => this.Status(i).StartsWith(status), seconds);
+        }
+
+        // the status must stay Error and the worker idle, not be retried by the cycle
+        public void AssertErrorKept(int i)
+        {
+            this.WaitForStatus(i, "Error", 20);
+            for (int n = 0; n < 10; n++)
+            {
+                Ui.WaitFor(() => !this.Form.bw.IsBusy, 10);
+                Assert.StartsWith("Error", this.Status(i));
+                Thread.Sleep(200);
+            }
+        }
+
+        // close the message box that the worker shows
+        public void CloseMessageBox()
+        {
+            Form box = null;
+            Ui.WaitFor(() => (box = Ui.Run(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm"))) != null, 20);
+            box.Invoke(new Action(box.Close));
         }
 
         public void Dispose()

@@ -70,6 +70,23 @@ namespace Uploadmanager.Tests
         }
 
         [Fact]
+        public void RefusedStoreIsNotCountedAndEndsInError()
+        {
+            using (Server pacs = new Server("storescp", "-aet TESTPACS -od " + this.received + " {port}"))
+            {
+                // the PACS can't write the images and answers Refused: OutOfResources
+                Directory.Delete(this.received);
+                using (App app = this.Start(pacs.Port))
+                {
+                    app.AssertErrorKept(0);
+                    Assert.Contains("\"FileListCompletedCount\":0", app.Uploads);
+                }
+                Directory.CreateDirectory(this.received);
+            }
+            Assert.False(File.Exists(Path.Combine(this.data, "dicom.jsonl")));
+        }
+
+        [Fact]
         public void PortZeroIsASettingsError()
         {
             using (App app = this.Start(0))

@@ -87,6 +87,27 @@ namespace Uploadmanager.Tests
         }
 
         [Fact]
+        public void RefusedLoginUploadAndVitalsEndInAnErrorThatIsNotRetried()
+        {
+            using (App app = new App(App.Ini(this.Address).Replace("Password=pw", "Password=wrong")).Start())
+            {
+                app.Send(Request(this.MakeFile("login.bin", 100), "SONET"));
+                app.AssertErrorKept(0);
+            }
+            string vitals = Path.Combine(this.files, "nofldid");
+            File.WriteAllText(vitals, "<VITALS><PULS UNITS=\"bpm\">70</PULS></VITALS>");
+            using (App app = new App(App.Ini(this.Address)).Start())
+            {
+                // without a type the server refuses to complete the upload
+                app.Send(Request(this.MakeFile("notype.bin", 100), "SONET").Replace("\"patient\"", "null"));
+                app.AssertErrorKept(0);
+                app.Send(Request(vitals, "SONET"));
+                app.AssertErrorKept(1);
+            }
+            Assert.True(File.Exists(vitals));
+        }
+
+        [Fact]
         public void VitalsPlainAndEncryptedReachAddVitals()
         {
             string xml = "<VITALS><FLDID>42</FLDID><NIBP UNITS=\"mmHg\">120/80</NIBP><PULS UNITS=\"bpm\">70</PULS><SPO2 UNITS=\"%\">98</SPO2>" +
@@ -125,11 +146,14 @@ namespace Uploadmanager.Tests
             utility ws = this.LoggedIn();
             UploadManagerInfo u = ws.GetUpload("removed.bin", checksum, "patient", 42, "t", "n", "d", 7);
             ws.UploadFile2(new byte[10], 0, u.UploadPath);
-            string json = "{\"uploadData\":[{\"Filename\":\"removed.bin\",\"Location\":\"" + this.files + "/\",\"UploadType\":\"SONET\",\"Removed\":true}]}";
+            // a removed upload whose file is already gone is dropped as well
+            string json = "{\"uploadData\":[{\"Filename\":\"removed.bin\",\"Location\":\"" + this.files + "/\",\"UploadType\":\"SONET\",\"Removed\":true}," +
+                "{\"Filename\":\"gone.bin\",\"Location\":\"" + this.files + "/\",\"UploadType\":\"SONET\",\"Removed\":true}]}";
             using (App app = new App(App.Ini(this.Address), json).Start())
             {
                 Assert.Equal(0, Ui.Run(() => app.List.Items.Count));
                 Assert.DoesNotContain("removed.bin", app.Uploads);
+                Assert.DoesNotContain("gone.bin", app.Uploads);
             }
             Assert.Contains(checksum, File.ReadAllText(Path.Combine(this.data, "removed.jsonl")));
             Assert.Equal(0, this.LoggedIn().GetUpload("removed.bin", checksum, "patient", 42, "t", "n", "d", 7).Offset);
