@@ -9,14 +9,14 @@ namespace Uploadmanager.ValbeFen {
                 // Delegate.Combine returns the base Delegate type, so the cast back to the handler
                 // type is needed before storing it. Combining with a null value returns the
                 // existing list unchanged, so subscribing null adds nothing.
-                this.dg = ((updatePatientCompletedEventHandler)(System.Delegate.Combine(this.dg, value)));
+                this.updatePatientCompletedHandlers = ((updatePatientCompletedEventHandler)(System.Delegate.Combine(this.updatePatientCompletedHandlers, value)));
             }
             remove {
                 // Delegate.Remove takes out only the last matching occurrence, so a handler added
                 // twice must be removed twice. Removing a handler that was never added leaves the
                 // field as it was. When the last handler goes, the field becomes null, so any code
                 // raising this event must check for null first.
-                this.dg = ((updatePatientCompletedEventHandler)(System.Delegate.Remove(this.dg, value)));
+                this.updatePatientCompletedHandlers = ((updatePatientCompletedEventHandler)(System.Delegate.Remove(this.updatePatientCompletedHandlers, value)));
             }
         }
         
@@ -25,12 +25,12 @@ namespace Uploadmanager.ValbeFen {
             add {
                 // Adding the same handler twice means it runs twice for a single completed
                 // transform.
-                this.dh = ((XSLTransformCompletedEventHandler)(System.Delegate.Combine(this.dh, value)));
+                this.XSLTransformCompletedHandlers = ((XSLTransformCompletedEventHandler)(System.Delegate.Combine(this.XSLTransformCompletedHandlers, value)));
             }
             remove {
                 // After the last removal this field is null again, just as it was before any
                 // subscription.
-                this.dh = ((XSLTransformCompletedEventHandler)(System.Delegate.Remove(this.dh, value)));
+                this.XSLTransformCompletedHandlers = ((XSLTransformCompletedEventHandler)(System.Delegate.Remove(this.XSLTransformCompletedHandlers, value)));
             }
         }
         
@@ -39,10 +39,10 @@ namespace Uploadmanager.ValbeFen {
             add {
                 // The cast must name this event's own handler type, because Combine fails when the
                 // two delegates differ in type.
-                this.dj = ((createOEMRReferralCompletedEventHandler)(System.Delegate.Combine(this.dj, value)));
+                this.createOEMRReferralCompletedHandlers = ((createOEMRReferralCompletedEventHandler)(System.Delegate.Combine(this.createOEMRReferralCompletedHandlers, value)));
             }
             remove {
-                this.dj = ((createOEMRReferralCompletedEventHandler)(System.Delegate.Remove(this.dj, value)));
+                this.createOEMRReferralCompletedHandlers = ((createOEMRReferralCompletedEventHandler)(System.Delegate.Remove(this.createOEMRReferralCompletedHandlers, value)));
             }
         }
         
@@ -50,10 +50,10 @@ namespace Uploadmanager.ValbeFen {
         public event accountRecoveryCompletedEventHandler accountRecoveryCompleted {
             add {
                 // Subscribers are invoked in the order they were added.
-                this.dk = ((accountRecoveryCompletedEventHandler)(System.Delegate.Combine(this.dk, value)));
+                this.accountRecoveryCompletedHandlers = ((accountRecoveryCompletedEventHandler)(System.Delegate.Combine(this.accountRecoveryCompletedHandlers, value)));
             }
             remove {
-                this.dk = ((accountRecoveryCompletedEventHandler)(System.Delegate.Remove(this.dk, value)));
+                this.accountRecoveryCompletedHandlers = ((accountRecoveryCompletedEventHandler)(System.Delegate.Remove(this.accountRecoveryCompletedHandlers, value)));
             }
         }
         
@@ -62,11 +62,11 @@ namespace Uploadmanager.ValbeFen {
             add {
                 // Each added handler stays referenced by this proxy until it is removed, which
                 // keeps its target object alive as long as the proxy is.
-                this.dl = ((matchPatientCompletedEventHandler)(System.Delegate.Combine(this.dl, value)));
+                this.matchPatientCompletedHandlers = ((matchPatientCompletedEventHandler)(System.Delegate.Combine(this.matchPatientCompletedHandlers, value)));
             }
             remove {
                 // A removed handler no longer receives match results.
-                this.dl = ((matchPatientCompletedEventHandler)(System.Delegate.Remove(this.dl, value)));
+                this.matchPatientCompletedHandlers = ((matchPatientCompletedEventHandler)(System.Delegate.Remove(this.matchPatientCompletedHandlers, value)));
             }
         }
         
@@ -75,10 +75,10 @@ namespace Uploadmanager.ValbeFen {
             add {
                 // The combined list is a new delegate; the old list held by any caller that copied
                 // it stays unchanged.
-                this.dm = ((loginUserCompletedEventHandler)(System.Delegate.Combine(this.dm, value)));
+                this.loginUserCompletedHandlers = ((loginUserCompletedEventHandler)(System.Delegate.Combine(this.loginUserCompletedHandlers, value)));
             }
             remove {
-                this.dm = ((loginUserCompletedEventHandler)(System.Delegate.Remove(this.dm, value)));
+                this.loginUserCompletedHandlers = ((loginUserCompletedEventHandler)(System.Delegate.Remove(this.loginUserCompletedHandlers, value)));
             }
         }
         
@@ -87,10 +87,10 @@ namespace Uploadmanager.ValbeFen {
             add {
                 // Handlers for this event receive only setToken completions, not those of other
                 // requests.
-                this.dn = ((setTokenCompletedEventHandler)(System.Delegate.Combine(this.dn, value)));
+                this.setTokenCompletedHandlers = ((setTokenCompletedEventHandler)(System.Delegate.Combine(this.setTokenCompletedHandlers, value)));
             }
             remove {
-                this.dn = ((setTokenCompletedEventHandler)(System.Delegate.Remove(this.dn, value)));
+                this.setTokenCompletedHandlers = ((setTokenCompletedEventHandler)(System.Delegate.Remove(this.setTokenCompletedHandlers, value)));
             }
         }
         
@@ -99,10 +99,10 @@ namespace Uploadmanager.ValbeFen {
             add {
                 // Combine builds a new invocation list, so a raiser that copied the old field
                 // value will not call a handler added after the copy.
-                this.dp = ((getTokenOwnerCompletedEventHandler)(System.Delegate.Combine(this.dp, value)));
+                this.getTokenOwnerCompletedHandlers = ((getTokenOwnerCompletedEventHandler)(System.Delegate.Combine(this.getTokenOwnerCompletedHandlers, value)));
             }
             remove {
-                this.dp = ((getTokenOwnerCompletedEventHandler)(System.Delegate.Remove(this.dp, value)));
+                this.getTokenOwnerCompletedHandlers = ((getTokenOwnerCompletedEventHandler)(System.Delegate.Remove(this.getTokenOwnerCompletedHandlers, value)));
             }
         }
         
@@ -111,20 +111,20 @@ namespace Uploadmanager.ValbeFen {
             add {
                 // Vitals upload and vitals lookup keep separate handler lists, so a subscriber to
                 // one is not called for the other.
-                this.dq = ((AddVitalsCompletedEventHandler)(System.Delegate.Combine(this.dq, value)));
+                this.AddVitalsCompletedHandlers = ((AddVitalsCompletedEventHandler)(System.Delegate.Combine(this.AddVitalsCompletedHandlers, value)));
             }
             remove {
-                this.dq = ((AddVitalsCompletedEventHandler)(System.Delegate.Remove(this.dq, value)));
+                this.AddVitalsCompletedHandlers = ((AddVitalsCompletedEventHandler)(System.Delegate.Remove(this.AddVitalsCompletedHandlers, value)));
             }
         }
         
         /// <remarks/>
         public event getPatientVitalsCompletedEventHandler getPatientVitalsCompleted {
             add {
-                this.dr = ((getPatientVitalsCompletedEventHandler)(System.Delegate.Combine(this.dr, value)));
+                this.getPatientVitalsCompletedHandlers = ((getPatientVitalsCompletedEventHandler)(System.Delegate.Combine(this.getPatientVitalsCompletedHandlers, value)));
             }
             remove {
-                this.dr = ((getPatientVitalsCompletedEventHandler)(System.Delegate.Remove(this.dr, value)));
+                this.getPatientVitalsCompletedHandlers = ((getPatientVitalsCompletedEventHandler)(System.Delegate.Remove(this.getPatientVitalsCompletedHandlers, value)));
             }
         }
         
@@ -133,10 +133,10 @@ namespace Uploadmanager.ValbeFen {
             add {
                 // The long event name is used as it stands; callers must subscribe with exactly
                 // this handler type.
-                this.ds = ((signalRforToggleConsultationCompleteExposedCompletedEventHandler)(System.Delegate.Combine(this.ds, value)));
+                this.signalRforToggleConsultationCompleteExposedCompletedHandlers = ((signalRforToggleConsultationCompleteExposedCompletedEventHandler)(System.Delegate.Combine(this.signalRforToggleConsultationCompleteExposedCompletedHandlers, value)));
             }
             remove {
-                this.ds = ((signalRforToggleConsultationCompleteExposedCompletedEventHandler)(System.Delegate.Remove(this.ds, value)));
+                this.signalRforToggleConsultationCompleteExposedCompletedHandlers = ((signalRforToggleConsultationCompleteExposedCompletedEventHandler)(System.Delegate.Remove(this.signalRforToggleConsultationCompleteExposedCompletedHandlers, value)));
             }
         }
 
@@ -144,10 +144,10 @@ namespace Uploadmanager.ValbeFen {
         public event cornerStoneAuditCompletedEventHandler cornerStoneAuditCompleted {
             add {
                 // Each assignment replaces the whole field with a newly combined list.
-                this.du = ((cornerStoneAuditCompletedEventHandler)(System.Delegate.Combine(this.du, value)));
+                this.cornerStoneAuditCompletedHandlers = ((cornerStoneAuditCompletedEventHandler)(System.Delegate.Combine(this.cornerStoneAuditCompletedHandlers, value)));
             }
             remove {
-                this.du = ((cornerStoneAuditCompletedEventHandler)(System.Delegate.Remove(this.du, value)));
+                this.cornerStoneAuditCompletedHandlers = ((cornerStoneAuditCompletedEventHandler)(System.Delegate.Remove(this.cornerStoneAuditCompletedHandlers, value)));
             }
         }
 
@@ -155,10 +155,10 @@ namespace Uploadmanager.ValbeFen {
         public event sendNotificationsCompletedEventHandler sendNotificationsCompleted {
             add {
                 // Handlers added here are called only when the notification request completes.
-                this.dv = ((sendNotificationsCompletedEventHandler)(System.Delegate.Combine(this.dv, value)));
+                this.sendNotificationsCompletedHandlers = ((sendNotificationsCompletedEventHandler)(System.Delegate.Combine(this.sendNotificationsCompletedHandlers, value)));
             }
             remove {
-                this.dv = ((sendNotificationsCompletedEventHandler)(System.Delegate.Remove(this.dv, value)));
+                this.sendNotificationsCompletedHandlers = ((sendNotificationsCompletedEventHandler)(System.Delegate.Remove(this.sendNotificationsCompletedHandlers, value)));
             }
         }
 
@@ -167,20 +167,20 @@ namespace Uploadmanager.ValbeFen {
             add {
                 // The CU and public unassign events are separate; a handler for one is not called
                 // for the other.
-                this.dw = ((UnassignCUFromReferralCompletedEventHandler)(System.Delegate.Combine(this.dw, value)));
+                this.UnassignCUFromReferralCompletedHandlers = ((UnassignCUFromReferralCompletedEventHandler)(System.Delegate.Combine(this.UnassignCUFromReferralCompletedHandlers, value)));
             }
             remove {
-                this.dw = ((UnassignCUFromReferralCompletedEventHandler)(System.Delegate.Remove(this.dw, value)));
+                this.UnassignCUFromReferralCompletedHandlers = ((UnassignCUFromReferralCompletedEventHandler)(System.Delegate.Remove(this.UnassignCUFromReferralCompletedHandlers, value)));
             }
         }
 
         /// <remarks/>
         public event UnassignPublicFromReferralCompletedEventHandler UnassignPublicFromReferralCompleted {
             add {
-                this.dx = ((UnassignPublicFromReferralCompletedEventHandler)(System.Delegate.Combine(this.dx, value)));
+                this.UnassignPublicFromReferralCompletedHandlers = ((UnassignPublicFromReferralCompletedEventHandler)(System.Delegate.Combine(this.UnassignPublicFromReferralCompletedHandlers, value)));
             }
             remove {
-                this.dx = ((UnassignPublicFromReferralCompletedEventHandler)(System.Delegate.Remove(this.dx, value)));
+                this.UnassignPublicFromReferralCompletedHandlers = ((UnassignPublicFromReferralCompletedEventHandler)(System.Delegate.Remove(this.UnassignPublicFromReferralCompletedHandlers, value)));
             }
         }
 
@@ -188,20 +188,20 @@ namespace Uploadmanager.ValbeFen {
         public event UnMarkReferralReadyCompletedEventHandler UnMarkReferralReadyCompleted {
             add {
                 // The unmark and toggle ready events each hold their own handler list.
-                this.dy = ((UnMarkReferralReadyCompletedEventHandler)(System.Delegate.Combine(this.dy, value)));
+                this.UnMarkReferralReadyCompletedHandlers = ((UnMarkReferralReadyCompletedEventHandler)(System.Delegate.Combine(this.UnMarkReferralReadyCompletedHandlers, value)));
             }
             remove {
-                this.dy = ((UnMarkReferralReadyCompletedEventHandler)(System.Delegate.Remove(this.dy, value)));
+                this.UnMarkReferralReadyCompletedHandlers = ((UnMarkReferralReadyCompletedEventHandler)(System.Delegate.Remove(this.UnMarkReferralReadyCompletedHandlers, value)));
             }
         }
 
         /// <remarks/>
         public event ToggleReferralReadyCompletedEventHandler ToggleReferralReadyCompleted {
             add {
-                this.dz = ((ToggleReferralReadyCompletedEventHandler)(System.Delegate.Combine(this.dz, value)));
+                this.ToggleReferralReadyCompletedHandlers = ((ToggleReferralReadyCompletedEventHandler)(System.Delegate.Combine(this.ToggleReferralReadyCompletedHandlers, value)));
             }
             remove {
-                this.dz = ((ToggleReferralReadyCompletedEventHandler)(System.Delegate.Remove(this.dz, value)));
+                this.ToggleReferralReadyCompletedHandlers = ((ToggleReferralReadyCompletedEventHandler)(System.Delegate.Remove(this.ToggleReferralReadyCompletedHandlers, value)));
             }
         }
 
@@ -210,20 +210,20 @@ namespace Uploadmanager.ValbeFen {
             add {
                 // The force and toggle complete events are separate, and each fires only for its
                 // own request.
-                this.ea = ((ForceReferralCompleteCompletedEventHandler)(System.Delegate.Combine(this.ea, value)));
+                this.ForceReferralCompleteCompletedHandlers = ((ForceReferralCompleteCompletedEventHandler)(System.Delegate.Combine(this.ForceReferralCompleteCompletedHandlers, value)));
             }
             remove {
-                this.ea = ((ForceReferralCompleteCompletedEventHandler)(System.Delegate.Remove(this.ea, value)));
+                this.ForceReferralCompleteCompletedHandlers = ((ForceReferralCompleteCompletedEventHandler)(System.Delegate.Remove(this.ForceReferralCompleteCompletedHandlers, value)));
             }
         }
 
         /// <remarks/>
         public event ToggleReferralCompleteCompletedEventHandler ToggleReferralCompleteCompleted {
             add {
-                this.eb = ((ToggleReferralCompleteCompletedEventHandler)(System.Delegate.Combine(this.eb, value)));
+                this.ToggleReferralCompleteCompletedHandlers = ((ToggleReferralCompleteCompletedEventHandler)(System.Delegate.Combine(this.ToggleReferralCompleteCompletedHandlers, value)));
             }
             remove {
-                this.eb = ((ToggleReferralCompleteCompletedEventHandler)(System.Delegate.Remove(this.eb, value)));
+                this.ToggleReferralCompleteCompletedHandlers = ((ToggleReferralCompleteCompletedEventHandler)(System.Delegate.Remove(this.ToggleReferralCompleteCompletedHandlers, value)));
             }
         }
         
@@ -232,10 +232,10 @@ namespace Uploadmanager.ValbeFen {
             add {
                 // Consultation completion has its own list, apart from the similarly named exposed
                 // event.
-                this.ec = ((ToggleConsultationCompleteCompletedEventHandler)(System.Delegate.Combine(this.ec, value)));
+                this.ToggleConsultationCompleteCompletedHandlers = ((ToggleConsultationCompleteCompletedEventHandler)(System.Delegate.Combine(this.ToggleConsultationCompleteCompletedHandlers, value)));
             }
             remove {
-                this.ec = ((ToggleConsultationCompleteCompletedEventHandler)(System.Delegate.Remove(this.ec, value)));
+                this.ToggleConsultationCompleteCompletedHandlers = ((ToggleConsultationCompleteCompletedEventHandler)(System.Delegate.Remove(this.ToggleConsultationCompleteCompletedHandlers, value)));
             }
         }
         
@@ -243,20 +243,20 @@ namespace Uploadmanager.ValbeFen {
         public event ToggleShareActiveCompletedEventHandler ToggleShareActiveCompleted {
             add {
                 // Handlers added here receive only share toggle completions.
-                this.ed = ((ToggleShareActiveCompletedEventHandler)(System.Delegate.Combine(this.ed, value)));
+                this.ToggleShareActiveCompletedHandlers = ((ToggleShareActiveCompletedEventHandler)(System.Delegate.Combine(this.ToggleShareActiveCompletedHandlers, value)));
             }
             remove {
-                this.ed = ((ToggleShareActiveCompletedEventHandler)(System.Delegate.Remove(this.ed, value)));
+                this.ToggleShareActiveCompletedHandlers = ((ToggleShareActiveCompletedEventHandler)(System.Delegate.Remove(this.ToggleShareActiveCompletedHandlers, value)));
             }
         }
         
         /// <remarks/>
         public event testingCompletedEventHandler testingCompleted {
             add {
-                this.ee = ((testingCompletedEventHandler)(System.Delegate.Combine(this.ee, value)));
+                this.testingCompletedHandlers = ((testingCompletedEventHandler)(System.Delegate.Combine(this.testingCompletedHandlers, value)));
             }
             remove {
-                this.ee = ((testingCompletedEventHandler)(System.Delegate.Remove(this.ee, value)));
+                this.testingCompletedHandlers = ((testingCompletedEventHandler)(System.Delegate.Remove(this.testingCompletedHandlers, value)));
             }
         }
         
@@ -265,20 +265,20 @@ namespace Uploadmanager.ValbeFen {
             add {
                 // Deleting any share and deleting one's own share are reported through separate
                 // events.
-                this.ef = ((DeleteShareCompletedEventHandler)(System.Delegate.Combine(this.ef, value)));
+                this.DeleteShareCompletedHandlers = ((DeleteShareCompletedEventHandler)(System.Delegate.Combine(this.DeleteShareCompletedHandlers, value)));
             }
             remove {
-                this.ef = ((DeleteShareCompletedEventHandler)(System.Delegate.Remove(this.ef, value)));
+                this.DeleteShareCompletedHandlers = ((DeleteShareCompletedEventHandler)(System.Delegate.Remove(this.DeleteShareCompletedHandlers, value)));
             }
         }
         
         /// <remarks/>
         public event DeleteMyShareCompletedEventHandler DeleteMyShareCompleted {
             add {
-                this.eg = ((DeleteMyShareCompletedEventHandler)(System.Delegate.Combine(this.eg, value)));
+                this.DeleteMyShareCompletedHandlers = ((DeleteMyShareCompletedEventHandler)(System.Delegate.Combine(this.DeleteMyShareCompletedHandlers, value)));
             }
             remove {
-                this.eg = ((DeleteMyShareCompletedEventHandler)(System.Delegate.Remove(this.eg, value)));
+                this.DeleteMyShareCompletedHandlers = ((DeleteMyShareCompletedEventHandler)(System.Delegate.Remove(this.DeleteMyShareCompletedHandlers, value)));
             }
         }
         
@@ -287,10 +287,10 @@ namespace Uploadmanager.ValbeFen {
             add {
                 // This list is only for deleteObj completions and is independent of the share
                 // deletions.
-                this.eh = ((deleteObjCompletedEventHandler)(System.Delegate.Combine(this.eh, value)));
+                this.deleteObjCompletedHandlers = ((deleteObjCompletedEventHandler)(System.Delegate.Combine(this.deleteObjCompletedHandlers, value)));
             }
             remove {
-                this.eh = ((deleteObjCompletedEventHandler)(System.Delegate.Remove(this.eh, value)));
+                this.deleteObjCompletedHandlers = ((deleteObjCompletedEventHandler)(System.Delegate.Remove(this.deleteObjCompletedHandlers, value)));
             }
         }
 
@@ -299,10 +299,10 @@ namespace Uploadmanager.ValbeFen {
             add {
                 // Removal mirrors the add: the same handler instance must be passed to
                 // unsubscribe.
-                this.ei = ((resetSessionCompletedEventHandler)(System.Delegate.Combine(this.ei, value)));
+                this.resetSessionCompletedHandlers = ((resetSessionCompletedEventHandler)(System.Delegate.Combine(this.resetSessionCompletedHandlers, value)));
             }
             remove {
-                this.ei = ((resetSessionCompletedEventHandler)(System.Delegate.Remove(this.ei, value)));
+                this.resetSessionCompletedHandlers = ((resetSessionCompletedEventHandler)(System.Delegate.Remove(this.resetSessionCompletedHandlers, value)));
             }
         }
 
@@ -310,10 +310,10 @@ namespace Uploadmanager.ValbeFen {
         public event isVitalDeviceInUseCompletedEventHandler isVitalDeviceInUseCompleted {
             add {
                 // The device check result arrives only through handlers added here.
-                this.ej = ((isVitalDeviceInUseCompletedEventHandler)(System.Delegate.Combine(this.ej, value)));
+                this.isVitalDeviceInUseCompletedHandlers = ((isVitalDeviceInUseCompletedEventHandler)(System.Delegate.Combine(this.isVitalDeviceInUseCompletedHandlers, value)));
             }
             remove {
-                this.ej = ((isVitalDeviceInUseCompletedEventHandler)(System.Delegate.Remove(this.ej, value)));
+                this.isVitalDeviceInUseCompletedHandlers = ((isVitalDeviceInUseCompletedEventHandler)(System.Delegate.Remove(this.isVitalDeviceInUseCompletedHandlers, value)));
             }
         }
         
@@ -321,20 +321,20 @@ namespace Uploadmanager.ValbeFen {
         public event GetLanguagesCompletedEventHandler GetLanguagesCompleted {
             add {
                 // The language and religion lookups each notify only their own subscribers.
-                this.ek = ((GetLanguagesCompletedEventHandler)(System.Delegate.Combine(this.ek, value)));
+                this.GetLanguagesCompletedHandlers = ((GetLanguagesCompletedEventHandler)(System.Delegate.Combine(this.GetLanguagesCompletedHandlers, value)));
             }
             remove {
-                this.ek = ((GetLanguagesCompletedEventHandler)(System.Delegate.Remove(this.ek, value)));
+                this.GetLanguagesCompletedHandlers = ((GetLanguagesCompletedEventHandler)(System.Delegate.Remove(this.GetLanguagesCompletedHandlers, value)));
             }
         }
         
         /// <remarks/>
         public event GetReligionsCompletedEventHandler GetReligionsCompleted {
             add {
-                this.el = ((GetReligionsCompletedEventHandler)(System.Delegate.Combine(this.el, value)));
+                this.GetReligionsCompletedHandlers = ((GetReligionsCompletedEventHandler)(System.Delegate.Combine(this.GetReligionsCompletedHandlers, value)));
             }
             remove {
-                this.el = ((GetReligionsCompletedEventHandler)(System.Delegate.Remove(this.el, value)));
+                this.GetReligionsCompletedHandlers = ((GetReligionsCompletedEventHandler)(System.Delegate.Remove(this.GetReligionsCompletedHandlers, value)));
             }
         }
     }

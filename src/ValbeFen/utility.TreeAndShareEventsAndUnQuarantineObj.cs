@@ -3,142 +3,142 @@ namespace Uploadmanager.ValbeFen {
         
         /// <summary>
         /// Each event keeps its handlers in its own field, for example GetSpecialitiesCompleted in
-        /// em. Reusing a field for two events would fire one event's handlers for the other, so the
+        /// GetSpecialitiesCompletedHandlers. Reusing a field for two events would fire one event's handlers for the other, so the
         /// field names must stay paired with these accessors.
         /// </summary>
         public event GetSpecialitiesCompletedEventHandler GetSpecialitiesCompleted {
-            add { UpdateHandlers(ref this.em, value, true); }
-            remove { UpdateHandlers(ref this.em, value, false); }
+            add { UpdateHandlers(ref this.GetSpecialitiesCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.GetSpecialitiesCompletedHandlers, value, false); }
         }
         
         public event SyncPatientsDownCompletedEventHandler SyncPatientsDownCompleted {
-            add { UpdateHandlers(ref this.en, value, true); }
-            remove { UpdateHandlers(ref this.en, value, false); }
+            add { UpdateHandlers(ref this.SyncPatientsDownCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.SyncPatientsDownCompletedHandlers, value, false); }
         }
         
         public event updateSOMobileAppCompletedEventHandler updateSOMobileAppCompleted {
-            add { UpdateHandlers(ref this.eo, value, true); }
-            remove { UpdateHandlers(ref this.eo, value, false); }
+            add { UpdateHandlers(ref this.updateSOMobileAppCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.updateSOMobileAppCompletedHandlers, value, false); }
         }
         
         public event AndroidAuthCompletedEventHandler AndroidAuthCompleted {
-            add { UpdateHandlers(ref this.ep, value, true); }
-            remove { UpdateHandlers(ref this.ep, value, false); }
+            add { UpdateHandlers(ref this.AndroidAuthCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.AndroidAuthCompletedHandlers, value, false); }
         }
         
         public event setAuthCompletedEventHandler setAuthCompleted {
-            add { UpdateHandlers(ref this.eq, value, true); }
-            remove { UpdateHandlers(ref this.eq, value, false); }
+            add { UpdateHandlers(ref this.setAuthCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.setAuthCompletedHandlers, value, false); }
         }
         
         public event GetPatientTreeCompletedEventHandler GetPatientTreeCompleted {
-            add { UpdateHandlers(ref this.er, value, true); }
-            remove { UpdateHandlers(ref this.er, value, false); }
+            add { UpdateHandlers(ref this.GetPatientTreeCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.GetPatientTreeCompletedHandlers, value, false); }
         }
         
         public event GetSpecialtyTreeCompletedEventHandler GetSpecialtyTreeCompleted {
-            add { UpdateHandlers(ref this.es, value, true); }
-            remove { UpdateHandlers(ref this.es, value, false); }
+            add { UpdateHandlers(ref this.GetSpecialtyTreeCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.GetSpecialtyTreeCompletedHandlers, value, false); }
         }
         
         public event GetSpecialistTreeCompletedEventHandler GetSpecialistTreeCompleted {
-            add { UpdateHandlers(ref this.et, value, true); }
-            remove { UpdateHandlers(ref this.et, value, false); }
+            add { UpdateHandlers(ref this.GetSpecialistTreeCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.GetSpecialistTreeCompletedHandlers, value, false); }
         }
         
         public event GetUsersTreeByCurrentUserCompletedEventHandler GetUsersTreeByCurrentUserCompleted {
-            add { UpdateHandlers(ref this.eu, value, true); }
-            remove { UpdateHandlers(ref this.eu, value, false); }
+            add { UpdateHandlers(ref this.GetUsersTreeByCurrentUserCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.GetUsersTreeByCurrentUserCompletedHandlers, value, false); }
         }
         
         public event GetUsersTreeCompletedEventHandler GetUsersTreeCompleted {
-            add { UpdateHandlers(ref this.ev, value, true); }
-            remove { UpdateHandlers(ref this.ev, value, false); }
+            add { UpdateHandlers(ref this.GetUsersTreeCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.GetUsersTreeCompletedHandlers, value, false); }
         }
         
         public event GetAllCommunityFilesCompletedEventHandler GetAllCommunityFilesCompleted {
-            add { UpdateHandlers(ref this.ew, value, true); }
-            remove { UpdateHandlers(ref this.ew, value, false); }
+            add { UpdateHandlers(ref this.GetAllCommunityFilesCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.GetAllCommunityFilesCompletedHandlers, value, false); }
         }
         
         public event GetAllCompletedEventHandler GetAllCompleted {
-            add { UpdateHandlers(ref this.ex, value, true); }
-            remove { UpdateHandlers(ref this.ex, value, false); }
+            add { UpdateHandlers(ref this.GetAllCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.GetAllCompletedHandlers, value, false); }
         }
         
         public event GetSitesCompletedEventHandler GetSitesCompleted {
-            add { UpdateHandlers(ref this.ey, value, true); }
-            remove { UpdateHandlers(ref this.ey, value, false); }
+            add { UpdateHandlers(ref this.GetSitesCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.GetSitesCompletedHandlers, value, false); }
         }
         
         public event ClaimShareCompletedEventHandler ClaimShareCompleted {
-            add { UpdateHandlers(ref this.ez, value, true); }
-            remove { UpdateHandlers(ref this.ez, value, false); }
+            add { UpdateHandlers(ref this.ClaimShareCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.ClaimShareCompletedHandlers, value, false); }
         }
         
         public event CreateShareCompletedEventHandler CreateShareCompleted {
-            add { UpdateHandlers(ref this.fa, value, true); }
-            remove { UpdateHandlers(ref this.fa, value, false); }
+            add { UpdateHandlers(ref this.CreateShareCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.CreateShareCompletedHandlers, value, false); }
         }
         
         public event GetAssignedReferralCountCompletedEventHandler GetAssignedReferralCountCompleted {
-            add { UpdateHandlers(ref this.fb, value, true); }
-            remove { UpdateHandlers(ref this.fb, value, false); }
+            add { UpdateHandlers(ref this.GetAssignedReferralCountCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.GetAssignedReferralCountCompletedHandlers, value, false); }
         }
         
         public event GetObjectContentsCompletedEventHandler GetObjectContentsCompleted {
-            add { UpdateHandlers(ref this.fc, value, true); }
-            remove { UpdateHandlers(ref this.fc, value, false); }
+            add { UpdateHandlers(ref this.GetObjectContentsCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.GetObjectContentsCompletedHandlers, value, false); }
         }
         
         public event TogglePublicPrivateCompletedEventHandler TogglePublicPrivateCompleted {
-            add { UpdateHandlers(ref this.fd, value, true); }
-            remove { UpdateHandlers(ref this.fd, value, false); }
+            add { UpdateHandlers(ref this.TogglePublicPrivateCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.TogglePublicPrivateCompletedHandlers, value, false); }
         }
         
         public event getReviewBarCompletedEventHandler getReviewBarCompleted {
-            add { UpdateHandlers(ref this.fe, value, true); }
-            remove { UpdateHandlers(ref this.fe, value, false); }
+            add { UpdateHandlers(ref this.getReviewBarCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.getReviewBarCompletedHandlers, value, false); }
         }
         
         public event GetCurrentUserCompletedEventHandler GetCurrentUserCompleted {
-            add { UpdateHandlers(ref this.ff, value, true); }
-            remove { UpdateHandlers(ref this.ff, value, false); }
+            add { UpdateHandlers(ref this.GetCurrentUserCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.GetCurrentUserCompletedHandlers, value, false); }
         }
         
         public event getUserIDbyUsernameCompletedEventHandler getUserIDbyUsernameCompleted {
-            add { UpdateHandlers(ref this.fg, value, true); }
-            remove { UpdateHandlers(ref this.fg, value, false); }
+            add { UpdateHandlers(ref this.getUserIDbyUsernameCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.getUserIDbyUsernameCompletedHandlers, value, false); }
         }
         
         public event getSitesCountInfoCompletedEventHandler getSitesCountInfoCompleted {
-            add { UpdateHandlers(ref this.fh, value, true); }
-            remove { UpdateHandlers(ref this.fh, value, false); }
+            add { UpdateHandlers(ref this.getSitesCountInfoCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.getSitesCountInfoCompletedHandlers, value, false); }
         }
         
         public event GetNewDocumentTypesWOmissionsCompletedEventHandler GetNewDocumentTypesWOmissionsCompleted {
-            add { UpdateHandlers(ref this.fi, value, true); }
-            remove { UpdateHandlers(ref this.fi, value, false); }
+            add { UpdateHandlers(ref this.GetNewDocumentTypesWOmissionsCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.GetNewDocumentTypesWOmissionsCompletedHandlers, value, false); }
         }
         
         public event GetObjectInfoCompletedEventHandler GetObjectInfoCompleted {
-            add { UpdateHandlers(ref this.fj, value, true); }
-            remove { UpdateHandlers(ref this.fj, value, false); }
+            add { UpdateHandlers(ref this.GetObjectInfoCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.GetObjectInfoCompletedHandlers, value, false); }
         }
         
         public event SearchForPatientCompletedEventHandler SearchForPatientCompleted {
-            add { UpdateHandlers(ref this.fk, value, true); }
-            remove { UpdateHandlers(ref this.fk, value, false); }
+            add { UpdateHandlers(ref this.SearchForPatientCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.SearchForPatientCompletedHandlers, value, false); }
         }
         
         public event GetReviewSessionSettingsCompletedEventHandler GetReviewSessionSettingsCompleted {
-            add { UpdateHandlers(ref this.fl, value, true); }
-            remove { UpdateHandlers(ref this.fl, value, false); }
+            add { UpdateHandlers(ref this.GetReviewSessionSettingsCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.GetReviewSessionSettingsCompletedHandlers, value, false); }
         }
         
         public event SetReviewSessionSettingsCompletedEventHandler SetReviewSessionSettingsCompleted {
-            add { UpdateHandlers(ref this.fm, value, true); }
-            remove { UpdateHandlers(ref this.fm, value, false); }
+            add { UpdateHandlers(ref this.SetReviewSessionSettingsCompletedHandlers, value, true); }
+            remove { UpdateHandlers(ref this.SetReviewSessionSettingsCompletedHandlers, value, false); }
         }
         
         /// <summary>

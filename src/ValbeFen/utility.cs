@@ -410,171 +410,171 @@ namespace Uploadmanager.ValbeFen {
             return false;
         }
         
-        private schedulerAddAvailabilityCompletedEventHandler cf;
+        private schedulerAddAvailabilityCompletedEventHandler schedulerAddAvailabilityCompletedHandlers;
         
-        private schedulerCUAvailabalSitesCompletedEventHandler cg;
+        private schedulerCUAvailabalSitesCompletedEventHandler schedulerCUAvailabalSitesCompletedHandlers;
         
-        private schedulerCUAsSpecialistCompletedEventHandler ch;
+        private schedulerCUAsSpecialistCompletedEventHandler schedulerCUAsSpecialistCompletedHandlers;
         
-        private schedulerCUAvailabalReferralSpecialistsCompletedEventHandler ci;
+        private schedulerCUAvailabalReferralSpecialistsCompletedEventHandler schedulerCUAvailabalReferralSpecialistsCompletedHandlers;
         
-        private schedulerCUAvailabalSpecialistsCompletedEventHandler cj;
+        private schedulerCUAvailabalSpecialistsCompletedEventHandler schedulerCUAvailabalSpecialistsCompletedHandlers;
         
-        private schedulerSpecialistsAvailCompletedEventHandler ck;
+        private schedulerSpecialistsAvailCompletedEventHandler schedulerSpecialistsAvailCompletedHandlers;
         
-        private schedulerSUAvailabilityCompletedEventHandler cl;
+        private schedulerSUAvailabilityCompletedEventHandler schedulerSUAvailabilityCompletedHandlers;
         
-        private schedulerGetEventByIDCompletedEventHandler cm;
+        private schedulerGetEventByIDCompletedEventHandler schedulerGetEventByIDCompletedHandlers;
         
-        private schedulerSUsAvailabilityCompletedEventHandler cn;
+        private schedulerSUsAvailabilityCompletedEventHandler schedulerSUsAvailabilityCompletedHandlers;
         
-        private schedulerCUAvailabilityCompletedEventHandler co;
+        private schedulerCUAvailabilityCompletedEventHandler schedulerCUAvailabilityCompletedHandlers;
         
-        private GetCategoryCompletedEventHandler cp;
+        private GetCategoryCompletedEventHandler GetCategoryCompletedHandlers;
         
-        private removeCategoriesCompletedEventHandler cq;
+        private removeCategoriesCompletedEventHandler removeCategoriesCompletedHandlers;
         
-        private saveCategoriesCompletedEventHandler cr;
+        private saveCategoriesCompletedEventHandler saveCategoriesCompletedHandlers;
         
-        private PHAHeightWeightSubmitCompletedEventHandler cs;
+        private PHAHeightWeightSubmitCompletedEventHandler PHAHeightWeightSubmitCompletedHandlers;
         
-        private PHAPregnancyTestSubmitCompletedEventHandler ct;
+        private PHAPregnancyTestSubmitCompletedEventHandler PHAPregnancyTestSubmitCompletedHandlers;
         
-        private PHAReviewedSubmitCompletedEventHandler cu;
+        private PHAReviewedSubmitCompletedEventHandler PHAReviewedSubmitCompletedHandlers;
         
-        private getDOMReferralImagesCompletedEventHandler cv;
+        private getDOMReferralImagesCompletedEventHandler getDOMReferralImagesCompletedHandlers;
         
-        private UserIsAuthenticatedCompletedEventHandler cw;
+        private UserIsAuthenticatedCompletedEventHandler UserIsAuthenticatedCompletedHandlers;
         
-        private uploadRemovedCompletedEventHandler cx;
+        private uploadRemovedCompletedEventHandler uploadRemovedCompletedHandlers;
         
-        private addDICOMCompletedEventHandler cy;
+        private addDICOMCompletedEventHandler addDICOMCompletedHandlers;
         
-        private uploadCompleteCompletedEventHandler cz;
+        private uploadCompleteCompletedEventHandler uploadCompleteCompletedHandlers;
         
-        private uploadCompleteNewCompletedEventHandler da;
+        private uploadCompleteNewCompletedEventHandler uploadCompleteNewCompletedHandlers;
         
-        private GetUploadCompletedEventHandler db;
+        private GetUploadCompletedEventHandler GetUploadCompletedHandlers;
         
-        private UploadCompleteNew2CompletedEventHandler dc;
+        private UploadCompleteNew2CompletedEventHandler UploadCompleteNew2CompletedHandlers;
         
-        private getUploadPathCompletedEventHandler dd;
+        private getUploadPathCompletedEventHandler getUploadPathCompletedHandlers;
         
-        private UploadFile2CompletedEventHandler de;
+        private UploadFile2CompletedEventHandler UploadFile2CompletedHandlers;
         
-        private UploadFileCompletedEventHandler df;
+        private UploadFileCompletedEventHandler UploadFileCompletedHandlers;
         
-        private updatePatientCompletedEventHandler dg;
+        private updatePatientCompletedEventHandler updatePatientCompletedHandlers;
         
-        private XSLTransformCompletedEventHandler dh;
+        private XSLTransformCompletedEventHandler XSLTransformCompletedHandlers;
         
-        private createOEMRReferralCompletedEventHandler dj;
+        private createOEMRReferralCompletedEventHandler createOEMRReferralCompletedHandlers;
         
-        private accountRecoveryCompletedEventHandler dk;
+        private accountRecoveryCompletedEventHandler accountRecoveryCompletedHandlers;
         
-        private matchPatientCompletedEventHandler dl;
+        private matchPatientCompletedEventHandler matchPatientCompletedHandlers;
         
-        private loginUserCompletedEventHandler dm;
+        private loginUserCompletedEventHandler loginUserCompletedHandlers;
         
-        private setTokenCompletedEventHandler dn;
+        private setTokenCompletedEventHandler setTokenCompletedHandlers;
         
-        private getTokenOwnerCompletedEventHandler dp;
+        private getTokenOwnerCompletedEventHandler getTokenOwnerCompletedHandlers;
         
-        private AddVitalsCompletedEventHandler dq;
+        private AddVitalsCompletedEventHandler AddVitalsCompletedHandlers;
         
-        private getPatientVitalsCompletedEventHandler dr;
+        private getPatientVitalsCompletedEventHandler getPatientVitalsCompletedHandlers;
         
-        private signalRforToggleConsultationCompleteExposedCompletedEventHandler ds;
+        private signalRforToggleConsultationCompleteExposedCompletedEventHandler signalRforToggleConsultationCompleteExposedCompletedHandlers;
         
-        private cornerStoneAuditCompletedEventHandler du;
+        private cornerStoneAuditCompletedEventHandler cornerStoneAuditCompletedHandlers;
         
-        private sendNotificationsCompletedEventHandler dv;
+        private sendNotificationsCompletedEventHandler sendNotificationsCompletedHandlers;
         
-        private UnassignCUFromReferralCompletedEventHandler dw;
+        private UnassignCUFromReferralCompletedEventHandler UnassignCUFromReferralCompletedHandlers;
         
-        private UnassignPublicFromReferralCompletedEventHandler dx;
+        private UnassignPublicFromReferralCompletedEventHandler UnassignPublicFromReferralCompletedHandlers;
         
-        private UnMarkReferralReadyCompletedEventHandler dy;
+        private UnMarkReferralReadyCompletedEventHandler UnMarkReferralReadyCompletedHandlers;
         
-        private ToggleReferralReadyCompletedEventHandler dz;
+        private ToggleReferralReadyCompletedEventHandler ToggleReferralReadyCompletedHandlers;
         
-        private ForceReferralCompleteCompletedEventHandler ea;
+        private ForceReferralCompleteCompletedEventHandler ForceReferralCompleteCompletedHandlers;
         
-        private ToggleReferralCompleteCompletedEventHandler eb;
+        private ToggleReferralCompleteCompletedEventHandler ToggleReferralCompleteCompletedHandlers;
         
-        private ToggleConsultationCompleteCompletedEventHandler ec;
+        private ToggleConsultationCompleteCompletedEventHandler ToggleConsultationCompleteCompletedHandlers;
         
-        private ToggleShareActiveCompletedEventHandler ed;
+        private ToggleShareActiveCompletedEventHandler ToggleShareActiveCompletedHandlers;
         
-        private testingCompletedEventHandler ee;
+        private testingCompletedEventHandler testingCompletedHandlers;
         
-        private DeleteShareCompletedEventHandler ef;
+        private DeleteShareCompletedEventHandler DeleteShareCompletedHandlers;
         
-        private DeleteMyShareCompletedEventHandler eg;
+        private DeleteMyShareCompletedEventHandler DeleteMyShareCompletedHandlers;
         
-        private deleteObjCompletedEventHandler eh;
+        private deleteObjCompletedEventHandler deleteObjCompletedHandlers;
         
-        private resetSessionCompletedEventHandler ei;
+        private resetSessionCompletedEventHandler resetSessionCompletedHandlers;
         
-        private isVitalDeviceInUseCompletedEventHandler ej;
+        private isVitalDeviceInUseCompletedEventHandler isVitalDeviceInUseCompletedHandlers;
         
-        private GetLanguagesCompletedEventHandler ek;
+        private GetLanguagesCompletedEventHandler GetLanguagesCompletedHandlers;
         
-        private GetReligionsCompletedEventHandler el;
+        private GetReligionsCompletedEventHandler GetReligionsCompletedHandlers;
         
-        private GetSpecialitiesCompletedEventHandler em;
+        private GetSpecialitiesCompletedEventHandler GetSpecialitiesCompletedHandlers;
         
-        private SyncPatientsDownCompletedEventHandler en;
+        private SyncPatientsDownCompletedEventHandler SyncPatientsDownCompletedHandlers;
         
-        private updateSOMobileAppCompletedEventHandler eo;
+        private updateSOMobileAppCompletedEventHandler updateSOMobileAppCompletedHandlers;
         
-        private AndroidAuthCompletedEventHandler ep;
+        private AndroidAuthCompletedEventHandler AndroidAuthCompletedHandlers;
         
-        private setAuthCompletedEventHandler eq;
+        private setAuthCompletedEventHandler setAuthCompletedHandlers;
         
-        private GetPatientTreeCompletedEventHandler er;
+        private GetPatientTreeCompletedEventHandler GetPatientTreeCompletedHandlers;
         
-        private GetSpecialtyTreeCompletedEventHandler es;
+        private GetSpecialtyTreeCompletedEventHandler GetSpecialtyTreeCompletedHandlers;
         
-        private GetSpecialistTreeCompletedEventHandler et;
+        private GetSpecialistTreeCompletedEventHandler GetSpecialistTreeCompletedHandlers;
         
-        private GetUsersTreeByCurrentUserCompletedEventHandler eu;
+        private GetUsersTreeByCurrentUserCompletedEventHandler GetUsersTreeByCurrentUserCompletedHandlers;
         
-        private GetUsersTreeCompletedEventHandler ev;
+        private GetUsersTreeCompletedEventHandler GetUsersTreeCompletedHandlers;
         
-        private GetAllCommunityFilesCompletedEventHandler ew;
+        private GetAllCommunityFilesCompletedEventHandler GetAllCommunityFilesCompletedHandlers;
         
-        private GetAllCompletedEventHandler ex;
+        private GetAllCompletedEventHandler GetAllCompletedHandlers;
         
-        private GetSitesCompletedEventHandler ey;
+        private GetSitesCompletedEventHandler GetSitesCompletedHandlers;
         
-        private ClaimShareCompletedEventHandler ez;
+        private ClaimShareCompletedEventHandler ClaimShareCompletedHandlers;
         
-        private CreateShareCompletedEventHandler fa;
+        private CreateShareCompletedEventHandler CreateShareCompletedHandlers;
         
-        private GetAssignedReferralCountCompletedEventHandler fb;
+        private GetAssignedReferralCountCompletedEventHandler GetAssignedReferralCountCompletedHandlers;
         
-        private GetObjectContentsCompletedEventHandler fc;
+        private GetObjectContentsCompletedEventHandler GetObjectContentsCompletedHandlers;
         
-        private TogglePublicPrivateCompletedEventHandler fd;
+        private TogglePublicPrivateCompletedEventHandler TogglePublicPrivateCompletedHandlers;
         
-        private getReviewBarCompletedEventHandler fe;
+        private getReviewBarCompletedEventHandler getReviewBarCompletedHandlers;
         
-        private GetCurrentUserCompletedEventHandler ff;
+        private GetCurrentUserCompletedEventHandler GetCurrentUserCompletedHandlers;
         
-        private getUserIDbyUsernameCompletedEventHandler fg;
+        private getUserIDbyUsernameCompletedEventHandler getUserIDbyUsernameCompletedHandlers;
         
-        private getSitesCountInfoCompletedEventHandler fh;
+        private getSitesCountInfoCompletedEventHandler getSitesCountInfoCompletedHandlers;
         
-        private GetNewDocumentTypesWOmissionsCompletedEventHandler fi;
+        private GetNewDocumentTypesWOmissionsCompletedEventHandler GetNewDocumentTypesWOmissionsCompletedHandlers;
         
-        private GetObjectInfoCompletedEventHandler fj;
+        private GetObjectInfoCompletedEventHandler GetObjectInfoCompletedHandlers;
         
-        private SearchForPatientCompletedEventHandler fk;
+        private SearchForPatientCompletedEventHandler SearchForPatientCompletedHandlers;
         
-        private GetReviewSessionSettingsCompletedEventHandler fl;
+        private GetReviewSessionSettingsCompletedEventHandler GetReviewSessionSettingsCompletedHandlers;
         
-        private SetReviewSessionSettingsCompletedEventHandler fm;
+        private SetReviewSessionSettingsCompletedEventHandler SetReviewSessionSettingsCompletedHandlers;
     }
     
     /// <remarks/>
