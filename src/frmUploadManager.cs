@@ -132,7 +132,7 @@ namespace Uploadmanager
         }
         #endregion
 
-        #region _TreinedPeriodMethods
+        #region upload list
         private void startUploadingCycle()
         {
             if (continueUploadCycle && !forceStop)
@@ -285,8 +285,7 @@ namespace Uploadmanager
             Program.EncryptFile(INILocation);
         }
 
-        private frmGetDicomFiles g;
-        private frmGetDicomFiles _gdForm { get { return this.g; } set { this.g = value; } }
+        private frmGetDicomFiles _gdForm;
         private frmGetDicomFiles gdForm
         {
             get

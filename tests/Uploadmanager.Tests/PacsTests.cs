@@ -41,7 +41,7 @@ namespace Uploadmanager.Tests
         {
             App app = new App(App.Ini("http://127.0.0.1:" + this.service.Port, pacsPort)).Start();
             app.Send(SonetTests.Request(null, "PACS"));
-            Form ask = (Form)Ui.Get(app.Form, "g");
+            Form ask = (Form)Ui.Get(app.Form, "_gdForm");
             Ui.Run(() =>
             {
                 ask.Controls["txtFolder"].Text = this.study;
