@@ -890,7 +890,6 @@ namespace Uploadmanager
             {
                 response = (FtpWebResponse)clsRequest.GetResponse();
 
-                long size = response.ContentLength;
                 using (Stream datastream = response.GetResponseStream())
                 using (StreamReader sr = new StreamReader(datastream))
                 {
@@ -989,7 +988,6 @@ namespace Uploadmanager
             try
             {
                 long totalfilesize = stream.Length;
-                long currentBytes = 0;
                 long offSet = u.Offset;
                 long fileSize = u.Filesize;
 
@@ -1019,7 +1017,7 @@ namespace Uploadmanager
                     string password = decrypt.DecryptData(u.FTPPassword);
 
                     this.verifySFTPIsClosed();
-                    SFTP = new SftpClient(u.FTPAddress, Int32.Parse(u.FTPPort), u.FTPUsername, decrypt.DecryptData(u.FTPPassword));
+                    SFTP = new SftpClient(u.FTPAddress, Int32.Parse(u.FTPPort), u.FTPUsername, password);
                     this.attemptConnect(); //Forces connection to attempt many times, this helps with unstable network issues.
 
                     this.FTPSFileSize = totalfilesize;
@@ -1060,8 +1058,7 @@ namespace Uploadmanager
                             buffer = buffer2;
                         }
                         requestStream.Write(buffer, 0, bytesRead);
-                        currentBytes += bytesRead;
-                        offSet = offSet + (long)bytesRead;
+                        offSet = offSet + bytesRead;
                         // make sure we save this offset in case we stop.
                         pendingUploads.uploadData[pendingUploadIndex].Offset = offSet;
                         this.saveUploads(pendingUploads);
@@ -1546,7 +1543,7 @@ namespace Uploadmanager
                                         b = b2;
                                     }
                                     this.ValbeFen.UploadFile(b, offSet, url);
-                                    offSet = offSet + (long)bytesRead;
+                                    offSet = offSet + bytesRead;
                                     // make sure we save this offset in case we stop.
                                     pendingUploads.uploadData[pendingUploadIndex].Offset = offSet;
                                     this.saveUploads(pendingUploads);
